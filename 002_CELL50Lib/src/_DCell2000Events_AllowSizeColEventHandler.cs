@@ -1,0 +1,10 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DCell2000Events_AllowSizeColEventHandler(
+                        int col,
+                        int row,
+                        ref int approve) ;
+}

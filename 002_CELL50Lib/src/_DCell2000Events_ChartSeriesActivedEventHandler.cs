@@ -1,0 +1,12 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DCell2000Events_ChartSeriesActivedEventHandler(
+                        int col1,
+                        int row1,
+                        int col2,
+                        int row2,
+                        int sheet) ;
+}

@@ -1,0 +1,11 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DCell2000Events_CompageExpandedEventHandler(
+                        int type,
+                        int start,
+                        int end,
+                        int expand) ;
+}

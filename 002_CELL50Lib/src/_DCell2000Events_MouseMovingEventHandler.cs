@@ -1,0 +1,12 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DCell2000Events_MouseMovingEventHandler(
+                        int nFlags,
+                        int col,
+                        int row,
+                        int x,
+                        int y) ;
+}

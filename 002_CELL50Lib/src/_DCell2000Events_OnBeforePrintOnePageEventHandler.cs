@@ -1,0 +1,9 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DCell2000Events_OnBeforePrintOnePageEventHandler(
+                        int PageNo,
+                        int TotalPages) ;
+}
