@@ -527,7 +527,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPreviewEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.PrintPreviewEx(pageSetOption, valuesheet, bEmbed);
+            this.ocx.PrintPreviewEx(pageSetOption != 0, valuesheet, bEmbed);
         }
         
         public virtual int PrintSetPrintRange(int printType, string printRange) {

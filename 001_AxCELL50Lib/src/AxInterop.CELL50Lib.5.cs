@@ -328,260 +328,260 @@ public partial class AxCell : System.Windows.Forms.AxHost
     }
     internal void RaiseOnKeyDownEvent(object sender, AxCELL50Lib._DCell2000Events_KeyDownEvent e)
     {
-        if (this.OnKeyDown != null)
-            this.OnKeyDown(sender, e);
+        if (this.keyDownEvent != null)
+            this.keyDownEvent(sender, e);
 
     }
     internal void RaiseOnFormulaEdit(object sender, AxCELL50Lib._DCell2000Events_FormulaEditEvent e)
     {
-        if (this.OnFormulaEdit != null)
-            this.OnFormulaEdit(sender, e);
+        if (this.FormulaEdit != null)
+            this.FormulaEdit(sender, e);
 
     }
     internal void RaiseOnDroptreeItemSelected(object sender, AxCELL50Lib._DCell2000Events_DroptreeItemSelectedEvent e)
     {
-        if (this.OnDroptreeItemSelected != null)
-            this.OnDroptreeItemSelected(sender, e);
+        if (this.DroptreeItemSelected != null)
+            this.DroptreeItemSelected(sender, e);
 
     }
     internal void RaiseOnCalcFuncEx(object sender, AxCELL50Lib._DCell2000Events_CalcFuncExEvent e)
     {
-        if (this.OnCalcFuncEx != null)
-            this.OnCalcFuncEx(sender, e);
+        if (this.CalcFuncEx != null)
+            this.CalcFuncEx(sender, e);
 
     }
     internal void RaiseOnOnAfterPrintOnePage(object sender, EventArgs e)
     {
-        if (this.OnOnAfterPrintOnePage != null)
-            this.OnOnAfterPrintOnePage(sender, e);
+        if (this.OnAfterPrintOnePage != null)
+            this.OnAfterPrintOnePage(sender, e);
     }
 
    internal void RaiseOnOnBeforePrintOnePage(object sender, AxCELL50Lib._DCell2000Events_OnBeforePrintOnePageEvent e)
    {
-        if (this.OnOnBeforePrintOnePage != null)
-            this.OnOnBeforePrintOnePage(sender, e);
+        if (this.OnBeforePrintOnePage != null)
+            this.OnBeforePrintOnePage(sender, e);
 
    }
    internal void RaiseOnChartSeriesActived(object sender, AxCELL50Lib._DCell2000Events_ChartSeriesActivedEvent e)
    {
-        if (this.OnChartSeriesActived != null)
-            this.OnChartSeriesActived(sender, e);
+        if (this.ChartSeriesActived != null)
+            this.ChartSeriesActived(sender, e);
 
    }
    internal void RaiseOnChartItemActived(object sender, AxCELL50Lib._DCell2000Events_ChartItemActivedEvent e)
    {
-        if (this.OnChartItemActived != null)
-            this.OnChartItemActived(sender, e);
+        if (this.ChartItemActived != null)
+            this.ChartItemActived(sender, e);
 
    }
    internal void RaiseOnCompageExpanded(object sender, AxCELL50Lib._DCell2000Events_CompageExpandedEvent e)
    {
-        if (this.OnCompageExpanded != null)
-            this.OnCompageExpanded(sender, e);
+        if (this.CompageExpanded != null)
+            this.CompageExpanded(sender, e);
 
    }
    internal void RaiseOnChangeCell(object sender, AxCELL50Lib._DCell2000Events_ChangeCellEvent e)
    {
-        if (this.OnChangeCell != null)
-            this.OnChangeCell(sender, e);
+        if (this.ChangeCell != null)
+            this.ChangeCell(sender, e);
 
    }
    internal void RaiseOnAllowEditSheetLabel(object sender, AxCELL50Lib._DCell2000Events_AllowEditSheetLabelEvent e)
    {
-        if (this.OnAllowEditSheetLabel != null)
-            this.OnAllowEditSheetLabel(sender, e);
+        if (this.AllowEditSheetLabel != null)
+            this.AllowEditSheetLabel(sender, e);
 
    }
    internal void RaiseOnAllowDropEvent(object sender, AxCELL50Lib._DCell2000Events_AllowDropEvent e)
    {
-        if (this.OnAllowDropEvent != null)
-            this.OnAllowDropEvent(sender, e);
+        if (this.AllowDropEvent != null)
+            this.AllowDropEvent(sender, e);
 
    }
    internal void RaiseOnAllowMerge(object sender, AxCELL50Lib._DCell2000Events_AllowMergeEvent e)
    {
-        if (this.OnAllowMerge != null)
-            this.OnAllowMerge(sender, e);
+        if (this.AllowMerge != null)
+            this.AllowMerge(sender, e);
 
    }
    internal void RaiseOnButtonCellClicked(object sender, AxCELL50Lib._DCell2000Events_ButtonCellClickedEvent e)
    {
-        if (this.OnButtonCellClicked != null)
-            this.OnButtonCellClicked(sender, e);
+        if (this.ButtonCellClicked != null)
+            this.ButtonCellClicked(sender, e);
 
    }
    internal void RaiseOnCalcFunc(object sender, AxCELL50Lib._DCell2000Events_CalcFuncEvent e)
    {
-        if (this.OnCalcFunc != null)
-            this.OnCalcFunc(sender, e);
+        if (this.CalcFunc != null)
+            this.CalcFunc(sender, e);
 
    }
    internal void RaiseOnFuncGuide(object sender, AxCELL50Lib._DCell2000Events_FuncGuideEvent e)
    {
-        if (this.OnFuncGuide != null)
-            this.OnFuncGuide(sender, e);
+        if (this.FuncGuide != null)
+            this.FuncGuide(sender, e);
 
    }
    internal void RaiseOnQueryFuncGuide(object sender, AxCELL50Lib._DCell2000Events_QueryFuncGuideEvent e)
    {
-        if (this.OnQueryFuncGuide != null)
-            this.OnQueryFuncGuide(sender, e);
+        if (this.QueryFuncGuide != null)
+            this.QueryFuncGuide(sender, e);
 
    }
    internal void RaiseOnMenuCommand(object sender, AxCELL50Lib._DCell2000Events_MenuCommandEvent e)
    {
-        if (this.OnMenuCommand != null)
-            this.OnMenuCommand(sender, e);
+        if (this.MenuCommand != null)
+            this.MenuCommand(sender, e);
 
    }
    internal void RaiseOnMenuStart(object sender, AxCELL50Lib._DCell2000Events_MenuStartEvent e)
    {
-        if (this.OnMenuStart != null)
-            this.OnMenuStart(sender, e);
+        if (this.MenuStart != null)
+            this.MenuStart(sender, e);
 
    }
    internal void RaiseOnPrintFromPreview(object sender, AxCELL50Lib._DCell2000Events_PrintFromPreviewEvent e)
    {
-        if (this.OnPrintFromPreview != null)
-            this.OnPrintFromPreview(sender, e);
+        if (this.PrintFromPreview != null)
+            this.PrintFromPreview(sender, e);
 
    }
    internal void RaiseOnSelChanged(object sender, AxCELL50Lib._DCell2000Events_SelChangedEvent e)
    {
-        if (this.OnSelChanged != null)
-            this.OnSelChanged(sender, e);
+        if (this.SelChanged != null)
+            this.SelChanged(sender, e);
 
    }
    internal void RaiseOnRadioCellChanged(object sender, AxCELL50Lib._DCell2000Events_RadioCellChangedEvent e)
    {
-        if (this.OnRadioCellChanged != null)
-            this.OnRadioCellChanged(sender, e);
+        if (this.RadioCellChanged != null)
+            this.RadioCellChanged(sender, e);
 
    }
    internal void RaiseOnEndPrintDoc(object sender, AxCELL50Lib._DCell2000Events_EndPrintDocEvent e)
    {
-        if (this.OnEndPrintDoc != null)
-            this.OnEndPrintDoc(sender, e);
+        if (this.EndPrintDoc != null)
+            this.EndPrintDoc(sender, e);
 
    }
    internal void RaiseOnStartPrintDoc(object sender, AxCELL50Lib._DCell2000Events_StartPrintDocEvent e)
    {
-        if (this.OnStartPrintDoc != null)
-            this.OnStartPrintDoc(sender, e);
+        if (this.StartPrintDoc != null)
+            this.StartPrintDoc(sender, e);
 
    }
    internal void RaiseOnSpinCellScrolled(object sender, AxCELL50Lib._DCell2000Events_SpinCellScrolledEvent e)
    {
-        if (this.OnSpinCellScrolled != null)
-            this.OnSpinCellScrolled(sender, e);
+        if (this.SpinCellScrolled != null)
+            this.SpinCellScrolled(sender, e);
 
    }
    internal void RaiseOnInputFormula(object sender, AxCELL50Lib._DCell2000Events_InputFormulaEvent e)
    {
-        if (this.OnInputFormula != null)
-            this.OnInputFormula(sender, e);
+        if (this.InputFormula != null)
+            this.InputFormula(sender, e);
 
    }
    internal void RaiseOnSheetChanged(object sender, AxCELL50Lib._DCell2000Events_SheetChangedEvent e)
    {
-        if (this.OnSheetChanged != null)
-            this.OnSheetChanged(sender, e);
+        if (this.SheetChanged != null)
+            this.SheetChanged(sender, e);
 
    }
    internal void RaiseOnAllowSizeRow(object sender, AxCELL50Lib._DCell2000Events_AllowSizeRowEvent e)
    {
-        if (this.OnAllowSizeRow != null)
-            this.OnAllowSizeRow(sender, e);
+        if (this.AllowSizeRow != null)
+            this.AllowSizeRow(sender, e);
 
    }
    internal void RaiseOnEditFinish(object sender, AxCELL50Lib._DCell2000Events_EditFinishEvent e)
    {
-        if (this.OnEditFinish != null)
-            this.OnEditFinish(sender, e);
+        if (this.EditFinish != null)
+            this.EditFinish(sender, e);
 
    }
    internal void RaiseOnMouseMoving(object sender, AxCELL50Lib._DCell2000Events_MouseMovingEvent e)
    {
-        if (this.OnMouseMoving != null)
-            this.OnMouseMoving(sender, e);
+        if (this.MouseMoving != null)
+            this.MouseMoving(sender, e);
 
    }
    internal void RaiseOnMouseDClick(object sender, AxCELL50Lib._DCell2000Events_MouseDClickEvent e)
    {
-        if (this.OnMouseDClick != null)
-            this.OnMouseDClick(sender, e);
+        if (this.MouseDClick != null)
+            this.MouseDClick(sender, e);
 
    }
    internal void RaiseOnMouseRClick(object sender, AxCELL50Lib._DCell2000Events_MouseRClickEvent e)
    {
-        if (this.OnMouseRClick != null)
-            this.OnMouseRClick(sender, e);
+        if (this.MouseRClick != null)
+            this.MouseRClick(sender, e);
 
    }
    internal void RaiseOnMouseLClick(object sender, AxCELL50Lib._DCell2000Events_MouseLClickEvent e)
    {
-        if (this.OnMouseLClick != null)
-            this.OnMouseLClick(sender, e);
+        if (this.MouseLClick != null)
+            this.MouseLClick(sender, e);
 
    }
    internal void RaiseOnTopRowChange(object sender, AxCELL50Lib._DCell2000Events_TopRowChangeEvent e)
    {
-        if (this.OnTopRowChange != null)
-            this.OnTopRowChange(sender, e);
+        if (this.TopRowChange != null)
+            this.TopRowChange(sender, e);
 
    }
    internal void RaiseOnLeftColChange(object sender, AxCELL50Lib._DCell2000Events_LeftColChangeEvent e)
    {
-        if (this.OnLeftColChange != null)
-            this.OnLeftColChange(sender, e);
+        if (this.LeftColChange != null)
+            this.LeftColChange(sender, e);
 
    }
    internal void RaiseOnAllowChartGuide(object sender, AxCELL50Lib._DCell2000Events_AllowChartGuideEvent e)
    {
-        if (this.OnAllowChartGuide != null)
-            this.OnAllowChartGuide(sender, e);
+        if (this.AllowChartGuide != null)
+            this.AllowChartGuide(sender, e);
 
    }
    internal void RaiseOnAllowDelCell(object sender, AxCELL50Lib._DCell2000Events_AllowDelCellEvent e)
    {
-        if (this.OnAllowDelCell != null)
-            this.OnAllowDelCell(sender, e);
+        if (this.AllowDelCell != null)
+            this.AllowDelCell(sender, e);
 
    }
    internal void RaiseOnAllowEditCell(object sender, AxCELL50Lib._DCell2000Events_AllowEditCellEvent e)
    {
-        if (this.OnAllowEditCell != null)
-            this.OnAllowEditCell(sender, e);
+        if (this.AllowEditCell != null)
+            this.AllowEditCell(sender, e);
 
    }
    internal void RaiseOnAllowInputFormula(object sender, AxCELL50Lib._DCell2000Events_AllowInputFormulaEvent e)
    {
-        if (this.OnAllowInputFormula != null)
-            this.OnAllowInputFormula(sender, e);
+        if (this.AllowInputFormula != null)
+            this.AllowInputFormula(sender, e);
 
    }
    internal void RaiseOnAllowSizeCol(object sender, AxCELL50Lib._DCell2000Events_AllowSizeColEvent e)
    {
-        if (this.OnAllowSizeCol != null)
-            this.OnAllowSizeCol(sender, e);
+        if (this.AllowSizeCol != null)
+            this.AllowSizeCol(sender, e);
 
    }
    internal void RaiseOnAllowMove(object sender, AxCELL50Lib._DCell2000Events_AllowMoveEvent e)
    {
-        if (this.OnAllowMove != null)
-            this.OnAllowMove(sender, e);
+        if (this.AllowMove != null)
+            this.AllowMove(sender, e);
 
    }
    internal void RaiseOnCheckCellChanged(object sender, AxCELL50Lib._DCell2000Events_CheckCellChangedEvent e)
    {
-        if (this.OnCheckCellChanged != null)
-            this.OnCheckCellChanged(sender, e);
+        if (this.CheckCellChanged != null)
+            this.CheckCellChanged(sender, e);
 
    }
    internal void RaiseOnDropCellSelected(object sender, AxCELL50Lib._DCell2000Events_DropCellSelectedEvent e)
    {
-        if (this.OnDropCellSelected != null)
-            this.OnDropCellSelected(sender, e);
+        if (this.DropCellSelected != null)
+            this.DropCellSelected(sender, e);
 
    }
 }

@@ -7,6 +7,114 @@ namespace CELL50Lib {
     public class CellClass : _DCell2000, Cell, _DCell2000Events_Event
     {
 
+        [DispId(1)]
+        public virtual extern int Border { get; set; }
+
+        [DispId(2)]
+        public virtual extern bool AllowDragdrop { get; set; }
+
+        [DispId(3)]
+        public virtual extern bool WorkbookReadonly { get; set; }
+
+        [DispId(4)]
+        public virtual extern int Mergecell { get; set; }
+
+        [DispId(5)]
+        public virtual extern bool ShowCellTip { get; set; }
+
+        [DispId(6)]
+        public virtual extern int NumCellColor { get; set; }
+
+        [DispId(7)]
+        public virtual extern int StrCellColor { get; set; }
+
+        [DispId(8)]
+        public virtual extern int FormulaCellColor { get; set; }
+
+        [DispId(9)]
+        public virtual extern int RdonlyCellColor { get; set; }
+
+        [DispId(10)]
+        public virtual extern int WndBkColor { get; set; }
+
+        [DispId(11)]
+        public virtual extern int SelectedCellColor { get; set; }
+
+        [DispId(12)]
+        public virtual extern bool CalcManaually { get; set; }
+
+        [DispId(13)]
+        public virtual extern bool ProtectFormula { get; set; }
+
+        [DispId(14)]
+        public virtual extern int CurCellMoveDir { get; set; }
+
+        [DispId(15)]
+        public virtual extern int ExtendPaste { get; set; }
+
+        [DispId(16)]
+        public virtual extern bool AllowSizeColInGrid { get; set; }
+
+        [DispId(17)]
+        public virtual extern bool AllowSizeRowInGrid { get; set; }
+
+        [DispId(18)]
+        public virtual extern bool AllowCut { get; set; }
+
+        [DispId(19)]
+        public virtual extern bool AllowCopy { get; set; }
+
+        [DispId(20)]
+        public virtual extern bool AllowPaste { get; set; }
+
+        [DispId(21)]
+        public virtual extern bool InputFormulaInCell { get; set; }
+
+        [DispId(22)]
+        public virtual extern bool HideFormulaErrorInfo { get; set; }
+
+        [DispId(23)]
+        public virtual extern bool EnablePNMacro { get; set; }
+
+        [DispId(24)]
+        public virtual extern int ShowVarInFormulaBar { get; set; }
+
+        [DispId(25)]
+        public virtual extern int P25 { get; set; }
+
+        [DispId(26)]
+        public virtual extern int P26 { get; set; }
+
+        [DispId(27)]
+        public virtual extern int P27 { get; set; }
+
+        [DispId(28)]
+        public virtual extern int P28 { get; set; }
+
+        [DispId(29)]
+        public virtual extern int P29 { get; set; }
+
+        [DispId(30)]
+        public virtual extern int P30 { get; set; }
+
+        [DispId(31)]
+        public virtual extern bool AllowExtend { get; set; }
+
+        [DispId(32)]
+        public virtual extern int VScrollWidth { get; set; }
+
+        [DispId(33)]
+        public virtual extern int HScrollHeight { get; set; }
+
+        [DispId(34)]
+        public virtual extern bool AllowDragChart { get; set; }
+
+        [DispId(35)]
+        public virtual extern bool AllowDbClickTopLabel { get; set; }
+
+        [DispId(36)]
+        public virtual extern bool AllowDbClickSideLabel { get; set; }
+
         [DispId(37)]
         public virtual extern void SetCols([In] int cols, [In] int sheetindex);
 
@@ -1492,7 +1600,207 @@ namespace CELL50Lib {
         [DispId(520)]
         public virtual extern void PrintPara1([In] int para, [In] int sheet);
 
+        public virtual extern void PrintSetPageMode([In] int mode);
+
+        public virtual extern bool SetRangeData([In] int sheet, [In] int startcol, [In] int startrow, [MarshalAs(UnmanagedType.Struct), In] object data, [In] int flag);
+
+        public virtual extern void EnableFormulaNearRangeAjust([In] bool bEnable);
+
+        public virtual extern bool GetRangeData([In] int sheet, [In] int col1, [In] int row1, [In] int col2, [In] int row2, [MarshalAs(UnmanagedType.Struct)] ref object data, [In] int flag);
+
+        public virtual extern void SelectRange2([In] int col1, [In] int row1, [In] int col2, [In] int row2);
+
+        public virtual extern void SetNoteExtended([In] bool bExtended);
+
+        public virtual extern bool IsWorkbookCalcAsDisplayed();
+
+        public virtual extern void SetWorkbookCalcAsDisplayed([In] bool bSet);
+
+        public virtual extern int AutoFill([In] int col1, [In] int row1, [In] int col2, [In] int row2, [In] int type);
+
+        public virtual extern int GetFloatImageAttribute([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, [In] int attribute);
+
+        public virtual extern void SetFloatImageAttribute([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, [In] int attribute, [In] bool bSet);
+
+        public virtual extern int MoveFloatImageToCell([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, [In] int col, [In] int row, [In] int width, [In] int height);
+
+        public virtual extern int ChangeFloatImageName([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string srcname, [MarshalAs(UnmanagedType.BStr), In] string dstname);
+
+        public virtual extern int SetFloatImageOrder([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string srcname, [MarshalAs(UnmanagedType.BStr), In] string dstname, [In] int flag);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetNextFloatImage([In] int sheet);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetFirstFloatImage([In] int sheet);
+
+        public virtual extern void DeleteFloatImage([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name);
+
+        public virtual extern int GetFloatImagePos([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, ref int xpos, ref int ypos, ref int width, ref int height);
+
+        public virtual extern int MoveFloatImage([In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, [In] int xpos, [In] int ypos, [In] int width, [In] int height);
+
+        public virtual extern int SetCellFloatImage([In] int col, [In] int row, [In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string name, [In] int imageindex);
+
+        public virtual extern bool IsCellFontAutoZoom([In] int col, [In] int row, [In] int sheet);
+
+        public virtual extern int SetCellFontAutoZoom([In] int col, [In] int row, [In] int sheet, [In] int autozoom);
+
+        public virtual extern int GetCellTextLineSpace([In] int col, [In] int row, [In] int sheet);
+
+        public virtual extern int SetCellTextLineSpace([In] int col, [In] int row, [In] int sheet, [In] double linespace);
+
+        public virtual extern bool IsShowExprEnabled([In] int sheet);
+
+        public virtual extern void SetShowExprEnabled([In] int sheet, [In] bool bEnable);
+
+        public virtual extern int GetCellShowExpr([In] int col, [In] int row, [In] int sheet);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetShowExpr([In] int index);
+
+        public virtual extern void SetShowExpr([In] int index, [MarshalAs(UnmanagedType.BStr), In] string exprstr);
+
+        public virtual extern void SetCellShowExpr([In] int col, [In] int row, [In] int sheet, [In] int showexprindex);
+
+        public virtual extern void InsertCleanRow([In] int startrow, [In] int count, [In] int sheetindex);
+
+        public virtual extern bool IsWorkbookXLineEnable();
+
+        public virtual extern void SetWorkbookXLineEnable([In] bool bEnable);
+
+        public virtual extern int RSDefXmlSet([MarshalAs(UnmanagedType.BStr), In] string name, [MarshalAs(UnmanagedType.BStr), In] string xmlsrc, [In] int flag);
+
+        public virtual extern bool ChangeOleItemDescriptor([MarshalAs(UnmanagedType.BStr), In] string descriptor, [MarshalAs(UnmanagedType.BStr), In] string newDescriptor);
+
+        public virtual extern bool SetOleItemStyle([MarshalAs(UnmanagedType.BStr), In] string descriptor, [In] int lAdd, [In] int lRemove);
+
+        public virtual extern void DeactivateOleItem([MarshalAs(UnmanagedType.BStr), In] string descriptor);
+
+        public virtual extern bool MoveOleItem([MarshalAs(UnmanagedType.BStr), In] string descriptor, [In] int x, [In] int y, [In] int cx, [In] int cy, [In] int flag);
+
+        public virtual extern int GetOleItemState([MarshalAs(UnmanagedType.BStr), In] string descriptor, [In] int flag);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetNextOleItem();
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetFirstOleItem();
+
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ActivateOleItem([MarshalAs(UnmanagedType.BStr), In] string descriptor, [In] int flag);
+
+        public virtual extern void DeleteOleItem([MarshalAs(UnmanagedType.BStr), In] string descriptor);
+
+        public virtual extern int CreateOleItem([In] int x, [In] int y, [In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string clsid, [MarshalAs(UnmanagedType.BStr), In] string filepath, [MarshalAs(UnmanagedType.BStr), In] string descriptor);
+
+        public virtual extern void EndFormulaEdit([In] int col, [In] int row, [In] bool accept);
+
+        public virtual extern void StartFormulaEdit([In] int col, [In] int row);
+
+        public virtual extern void SetCellShowHide([In] int col, [In] int row, [In] int sheet, [In] bool bHide);
+
+        public virtual extern bool GetCellShowHide([In] int col, [In] int row, [In] int sheet);
+
+        public virtual extern bool IsFileProtected([MarshalAs(UnmanagedType.BStr), In] string filename);
+
+        public virtual extern void SetXLineDisabled([In] int col, [In] int row, [In] int sheet, [In] bool bDisable);
+
+        public virtual extern bool GetXLineDisabled([In] int col, [In] int row, [In] int sheet);
+
+        public virtual extern int ExportExcelFileEx([MarshalAs(UnmanagedType.BStr), In] string filename, [In] int sheet);
+
+        public virtual extern void SetDroptreeCell([In] int col, [In] int row, [In] int sheet, [MarshalAs(UnmanagedType.BStr), In] string xml, [In] int nLeafIamgeIndex, [In] int nBranchImageIndex, [In] int option);
+
+        public virtual extern void LocalizeControl([In] int langID);
+
         [DispId(-552)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DCell2000Events_DropCellSelectedEventHandler DropCellSelected;
+
+        public virtual extern event _DCell2000Events_CheckCellChangedEventHandler CheckCellChanged;
+
+        public virtual extern event _DCell2000Events_AllowMoveEventHandler AllowMove;
+
+        public virtual extern event _DCell2000Events_AllowSizeColEventHandler AllowSizeCol;
+
+        public virtual extern event _DCell2000Events_AllowInputFormulaEventHandler AllowInputFormula;
+
+        public virtual extern event _DCell2000Events_AllowEditCellEventHandler AllowEditCell;
+
+        public virtual extern event _DCell2000Events_AllowDelCellEventHandler AllowDelCell;
+
+        public virtual extern event _DCell2000Events_AllowChartGuideEventHandler AllowChartGuide;
+
+        public virtual extern event _DCell2000Events_LeftColChangeEventHandler LeftColChange;
+
+        public virtual extern event _DCell2000Events_TopRowChangeEventHandler TopRowChange;
+
+        public virtual extern event _DCell2000Events_MouseLClickEventHandler MouseLClick;
+
+        public virtual extern event _DCell2000Events_MouseRClickEventHandler MouseRClick;
+
+        public virtual extern event _DCell2000Events_MouseDClickEventHandler MouseDClick;
+
+        public virtual extern event _DCell2000Events_MouseMovingEventHandler MouseMoving;
+
+        public virtual extern event _DCell2000Events_EditFinishEventHandler EditFinish;
+
+        public virtual extern event _DCell2000Events_AllowSizeRowEventHandler AllowSizeRow;
+
+        public virtual extern event _DCell2000Events_SheetChangedEventHandler SheetChanged;
+
+        public virtual extern event _DCell2000Events_InputFormulaEventHandler InputFormula;
+
+        public virtual extern event _DCell2000Events_SpinCellScrolledEventHandler SpinCellScrolled;
+
+        public virtual extern event _DCell2000Events_StartPrintDocEventHandler StartPrintDoc;
+
+        public virtual extern event _DCell2000Events_EndPrintDocEventHandler EndPrintDoc;
+
+        public virtual extern event _DCell2000Events_RadioCellChangedEventHandler RadioCellChanged;
+
+        public virtual extern event _DCell2000Events_SelChangedEventHandler SelChanged;
+
+        public virtual extern event _DCell2000Events_PrintFromPreviewEventHandler PrintFromPreview;
+
+        public virtual extern event _DCell2000Events_MenuStartEventHandler MenuStart;
+
+        public virtual extern event _DCell2000Events_MenuCommandEventHandler MenuCommand;
+
+        public virtual extern event _DCell2000Events_QueryFuncGuideEventHandler QueryFuncGuide;
+
+        public virtual extern event _DCell2000Events_FuncGuideEventHandler FuncGuide;
+
+        public virtual extern event _DCell2000Events_CalcFuncEventHandler CalcFunc;
+
+        public virtual extern event _DCell2000Events_ButtonCellClickedEventHandler ButtonCellClicked;
+
+        public virtual extern event _DCell2000Events_AllowMergeEventHandler AllowMerge;
+
+        public virtual extern event _DCell2000Events_AllowDropEventHandler AllowDrop;
+
+        public virtual extern event _DCell2000Events_AllowEditSheetLabelEventHandler AllowEditSheetLabel;
+
+        public virtual extern event _DCell2000Events_ChangeCellEventHandler ChangeCell;
+
+        public virtual extern event _DCell2000Events_CompageExpandedEventHandler CompageExpanded;
+
+        public virtual extern event _DCell2000Events_ChartItemActivedEventHandler ChartItemActived;
+
+        public virtual extern event _DCell2000Events_ChartSeriesActivedEventHandler ChartSeriesActived;
+
+        public virtual extern event _DCell2000Events_OnBeforePrintOnePageEventHandler OnBeforePrintOnePage;
+
+        public virtual extern event _DCell2000Events_OnAfterPrintOnePageEventHandler OnAfterPrintOnePage;
+
+        public virtual extern event _DCell2000Events_CalcFuncExEventHandler CalcFuncEx;
+
+        public virtual extern event _DCell2000Events_DroptreeItemSelectedEventHandler DroptreeItemSelected;
+
+        public virtual extern event _DCell2000Events_FormulaEditEventHandler FormulaEdit;
+
+        public virtual extern event _DCell2000Events_KeyDownEventHandler KeyDown;
     }
 }

@@ -14,6 +14,10 @@ namespace CELL50Lib
 		/// </summary>
 		public _DCell2000Events_KeyDownEventHandler m_KeyDownDelegate;
 
+		public _DCell2000Events_FormulaEditEventHandler m_FormulaEditDelegate;
+
+		public _DCell2000Events_DroptreeItemSelectedEventHandler m_DroptreeItemSelectedDelegate;
+
 		public _DCell2000Events_CalcFuncExEventHandler m_CalcFuncExDelegate;
 
 		public _DCell2000Events_OnAfterPrintOnePageEventHandler m_OnAfterPrintOnePageDelegate;
@@ -101,6 +105,8 @@ namespace CELL50Lib
 		{
 			m_dwCookie = 0;
 			m_KeyDownDelegate = null;
+			m_FormulaEditDelegate = null;
+			m_DroptreeItemSelectedDelegate = null;
 			m_CalcFuncExDelegate = null;
 			m_OnAfterPrintOnePageDelegate = null;
 			m_OnBeforePrintOnePageDelegate = null;
@@ -150,6 +156,26 @@ namespace CELL50Lib
 			if (m_KeyDownDelegate != null)
 			{
 				m_KeyDownDelegate(ref a, b);
+				return;
+			}
+			
+		}
+
+		public void FormulaEdit(int a, int b, string c)
+		{
+			if (m_FormulaEditDelegate != null)
+			{
+				m_FormulaEditDelegate(a, b, c);
+				return;
+			}
+			
+		}
+
+		public void DroptreeItemSelected(int a, int b, int c, string d, ref bool e)
+		{
+			if (m_DroptreeItemSelectedDelegate != null)
+			{
+				m_DroptreeItemSelectedDelegate(a, b, c, d, ref e);
 				return;
 			}
 			

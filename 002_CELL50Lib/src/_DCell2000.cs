@@ -8,6 +8,114 @@ namespace CELL50Lib {
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCell2000 {
         
+        [DispIdAttribute(1)]
+        int Border { get; set; }
+        
+        [DispIdAttribute(2)]
+        bool AllowDragdrop { get; set; }
+        
+        [DispIdAttribute(3)]
+        bool WorkbookReadonly { get; set; }
+        
+        [DispIdAttribute(4)]
+        int Mergecell { get; set; }
+        
+        [DispIdAttribute(5)]
+        bool ShowCellTip { get; set; }
+        
+        [DispIdAttribute(6)]
+        int NumCellColor { get; set; }
+        
+        [DispIdAttribute(7)]
+        int StrCellColor { get; set; }
+        
+        [DispIdAttribute(8)]
+        int FormulaCellColor { get; set; }
+        
+        [DispIdAttribute(9)]
+        int RdonlyCellColor { get; set; }
+        
+        [DispIdAttribute(10)]
+        int WndBkColor { get; set; }
+        
+        [DispIdAttribute(11)]
+        int SelectedCellColor { get; set; }
+        
+        [DispIdAttribute(12)]
+        bool CalcManaually { get; set; }
+        
+        [DispIdAttribute(13)]
+        bool ProtectFormula { get; set; }
+        
+        [DispIdAttribute(14)]
+        int CurCellMoveDir { get; set; }
+        
+        [DispIdAttribute(15)]
+        int ExtendPaste { get; set; }
+        
+        [DispIdAttribute(16)]
+        bool AllowSizeColInGrid { get; set; }
+        
+        [DispIdAttribute(17)]
+        bool AllowSizeRowInGrid { get; set; }
+        
+        [DispIdAttribute(18)]
+        bool AllowCut { get; set; }
+        
+        [DispIdAttribute(19)]
+        bool AllowCopy { get; set; }
+        
+        [DispIdAttribute(20)]
+        bool AllowPaste { get; set; }
+        
+        [DispIdAttribute(21)]
+        bool InputFormulaInCell { get; set; }
+        
+        [DispIdAttribute(22)]
+        bool HideFormulaErrorInfo { get; set; }
+        
+        [DispIdAttribute(23)]
+        bool EnablePNMacro { get; set; }
+        
+        [DispIdAttribute(24)]
+        int ShowVarInFormulaBar { get; set; }
+        
+        [DispIdAttribute(25)]
+        int P25 { get; set; }
+        
+        [DispIdAttribute(26)]
+        int P26 { get; set; }
+        
+        [DispIdAttribute(27)]
+        int P27 { get; set; }
+        
+        [DispIdAttribute(28)]
+        int P28 { get; set; }
+        
+        [DispIdAttribute(29)]
+        int P29 { get; set; }
+        
+        [DispIdAttribute(30)]
+        int P30 { get; set; }
+        
+        [DispIdAttribute(31)]
+        bool AllowExtend { get; set; }
+        
+        [DispIdAttribute(32)]
+        int VScrollWidth { get; set; }
+        
+        [DispIdAttribute(33)]
+        int HScrollHeight { get; set; }
+        
+        [DispIdAttribute(34)]
+        bool AllowDragChart { get; set; }
+        
+        [DispIdAttribute(35)]
+        bool AllowDbClickTopLabel { get; set; }
+        
+        [DispIdAttribute(36)]
+        bool AllowDbClickSideLabel { get; set; }
+        
         [DispIdAttribute(37)]
         void SetCols(int cols, int sheetindex);
         
@@ -1976,6 +2084,209 @@ namespace CELL50Lib {
         
         [DispIdAttribute(520)]
         void PrintPara1(int para, int sheet);
+        
+        void PrintSetPageMode(int mode);
+        
+        bool SetRangeData(
+                    int sheet, 
+                    int startcol, 
+                    int startrow, 
+                    [MarshalAs(UnmanagedType.Struct)] object data, 
+                    int flag);
+        
+        void EnableFormulaNearRangeAjust(bool bEnable);
+        
+        bool GetRangeData(
+                    int sheet, 
+                    int col1, 
+                    int row1, 
+                    int col2, 
+                    int row2, 
+                    [MarshalAs(UnmanagedType.Struct)] ref object data, 
+                    int flag);
+        
+        void SelectRange2(int col1, int row1, int col2, int row2);
+        
+        void SetNoteExtended(bool bExtended);
+        
+        bool IsWorkbookCalcAsDisplayed();
+        
+        void SetWorkbookCalcAsDisplayed(bool bSet);
+        
+        int AutoFill(int col1, int row1, int col2, int row2, int type);
+        
+        int GetFloatImageAttribute(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    int attribute);
+        
+        void SetFloatImageAttribute(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    int attribute, 
+                    bool bSet);
+        
+        int MoveFloatImageToCell(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    int col, 
+                    int row, 
+                    int width, 
+                    int height);
+        
+        int ChangeFloatImageName(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string srcname, 
+                    [MarshalAs(UnmanagedType.BStr)] string dstname);
+        
+        int SetFloatImageOrder(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string srcname, 
+                    [MarshalAs(UnmanagedType.BStr)] string dstname, 
+                    int flag);
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetNextFloatImage(int sheet);
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFirstFloatImage(int sheet);
+        
+        void DeleteFloatImage(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name);
+        
+        int GetFloatImagePos(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    ref int xpos, 
+                    ref int ypos, 
+                    ref int width, 
+                    ref int height);
+        
+        int MoveFloatImage(
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    int xpos, 
+                    int ypos, 
+                    int width, 
+                    int height);
+        
+        int SetCellFloatImage(
+                    int col, 
+                    int row, 
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    int imageindex);
+        
+        bool IsCellFontAutoZoom(int col, int row, int sheet);
+        
+        int SetCellFontAutoZoom(int col, int row, int sheet, int autozoom);
+        
+        int GetCellTextLineSpace(int col, int row, int sheet);
+        
+        int SetCellTextLineSpace(int col, int row, int sheet, double linespace);
+        
+        bool IsShowExprEnabled(int sheet);
+        
+        void SetShowExprEnabled(int sheet, bool bEnable);
+        
+        int GetCellShowExpr(int col, int row, int sheet);
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetShowExpr(int index);
+        
+        void SetShowExpr(
+                    int index, 
+                    [MarshalAs(UnmanagedType.BStr)] string exprstr);
+        
+        void SetCellShowExpr(int col, int row, int sheet, int showexprindex);
+        
+        void InsertCleanRow(int startrow, int count, int sheetindex);
+        
+        bool IsWorkbookXLineEnable();
+        
+        void SetWorkbookXLineEnable(bool bEnable);
+        
+        int RSDefXmlSet(
+                    [MarshalAs(UnmanagedType.BStr)] string name, 
+                    [MarshalAs(UnmanagedType.BStr)] string xmlsrc, 
+                    int flag);
+        
+        bool ChangeOleItemDescriptor(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor, 
+                    [MarshalAs(UnmanagedType.BStr)] string newDescriptor);
+        
+        bool SetOleItemStyle(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor, 
+                    int lAdd, 
+                    int lRemove);
+        
+        void DeactivateOleItem(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor);
+        
+        bool MoveOleItem(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor, 
+                    int x, 
+                    int y, 
+                    int cx, 
+                    int cy, 
+                    int flag);
+        
+        int GetOleItemState(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor, 
+                    int flag);
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetNextOleItem();
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFirstOleItem();
+        
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ActivateOleItem(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor, 
+                    int flag);
+        
+        void DeleteOleItem(
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor);
+        
+        int CreateOleItem(
+                    int x, 
+                    int y, 
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string clsid, 
+                    [MarshalAs(UnmanagedType.BStr)] string filepath, 
+                    [MarshalAs(UnmanagedType.BStr)] string descriptor);
+        
+        void EndFormulaEdit(int col, int row, bool accept);
+        
+        void StartFormulaEdit(int col, int row);
+        
+        void SetCellShowHide(int col, int row, int sheet, bool bHide);
+        
+        bool GetCellShowHide(int col, int row, int sheet);
+        
+        bool IsFileProtected(
+                    [MarshalAs(UnmanagedType.BStr)] string filename);
+        
+        void SetXLineDisabled(int col, int row, int sheet, bool bDisable);
+        
+        bool GetXLineDisabled(int col, int row, int sheet);
+        
+        int ExportExcelFileEx(
+                    [MarshalAs(UnmanagedType.BStr)] string filename, 
+                    int sheet);
+        
+        void SetDroptreeCell(
+                    int col, 
+                    int row, 
+                    int sheet, 
+                    [MarshalAs(UnmanagedType.BStr)] string xml, 
+                    int nLeafIamgeIndex, 
+                    int nBranchImageIndex, 
+                    int option);
+        
+        void LocalizeControl(int langID);
         
         [DispIdAttribute(-552)]
         void AboutBox();

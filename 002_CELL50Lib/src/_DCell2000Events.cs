@@ -246,6 +246,20 @@ namespace CELL50Lib {
                         int rettype,
                         int paramnum);
 
+        void DroptreeItemSelected(
+                        int col,
+                        int row,
+                        int sheet,
+						[MarshalAs(UnmanagedType.BStr)]
+                        string szItemData,
+                        ref bool bAccepted);
+
+        void FormulaEdit(
+                        int col,
+                        int row,
+						[MarshalAs(UnmanagedType.BStr)]
+                        string formula);
+
         [DispId(-602)]
         void KeyDown(
                         ref short KeyCode,

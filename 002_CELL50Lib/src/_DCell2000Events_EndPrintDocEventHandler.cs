@@ -2,6 +2,5 @@ namespace CELL50Lib {
     using System.Runtime.InteropServices;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCell2000Events_EndPrintDocEventHandler(int dc) ;
 }

@@ -2,7 +2,6 @@ namespace CELL50Lib {
     using System.Runtime.InteropServices;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCell2000Events_QueryFuncGuideEventHandler(
 						[MarshalAs(UnmanagedType.BStr)]
                         string name,

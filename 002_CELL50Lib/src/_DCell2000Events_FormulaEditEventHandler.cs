@@ -1,0 +1,10 @@
+namespace CELL50Lib {
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DCell2000Events_FormulaEditEventHandler(
+                        int col,
+                        int row,
+						[MarshalAs(UnmanagedType.BStr)]
+                        string formula) ;
+}
