@@ -25,14 +25,14 @@ namespace CELL50Lib.Tests
         public void CellValuesReadBackPerCell()
         {
             this.cell.SetCellString(1, 1, 0, "Name");
-            this.cell.SetCellString(2, 1, 0, "Price");
-            this.cell.SetCellDouble(2, 2, 0, 12.5);
-            this.cell.SetCellDouble(2, 2, 1, 3.0);
+            this.cell.SetCellString(2, 3, 1, "Price");
+            this.cell.SetCellDouble(1, 2, 0, 12.5);
+            this.cell.SetCellDouble(3, 1, 1, 3.0);
 
             Assert.Equal("Name", this.cell.GetCellString(1, 1, 0));
-            Assert.Equal("Price", this.cell.GetCellString(2, 1, 0));
-            Assert.Equal(12.5, this.cell.GetCellDouble(2, 2, 0));
-            Assert.Equal(3.0, this.cell.GetCellDouble(2, 2, 1));
+            Assert.Equal("Price", this.cell.GetCellString(2, 3, 1));
+            Assert.Equal(12.5, this.cell.GetCellDouble(1, 2, 0));
+            Assert.Equal(3.0, this.cell.GetCellDouble(3, 1, 1));
         }
 
         [Fact]

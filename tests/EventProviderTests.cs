@@ -20,10 +20,10 @@ namespace CELL50Lib.Tests
             events.ChangeCell += second;
 
             this.control.Fire("ChangeCell", 1, 1, "a");
-            events.ChangeCell -= first;
+            events.ChangeCell -= second;
             this.control.Fire("ChangeCell", 1, 1, "b");
 
-            Assert.Equal(new[] { "first a", "second a", "second b" }, this.calls);
+            Assert.Equal(new[] { "first a", "second a", "first b" }, this.calls);
         }
 
         [Fact]
