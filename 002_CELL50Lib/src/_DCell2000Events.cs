@@ -246,6 +246,7 @@ namespace CELL50Lib {
                         int rettype,
                         int paramnum);
 
+        [DispId(41)]
         void DroptreeItemSelected(
                         int col,
                         int row,
@@ -254,6 +255,7 @@ namespace CELL50Lib {
                         string szItemData,
                         ref bool bAccepted);
 
+        [DispId(42)]
         void FormulaEdit(
                         int col,
                         int row,
