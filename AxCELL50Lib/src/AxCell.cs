@@ -1,881 +1,800 @@
-namespace AxCELL50Lib
-{
-    using System.Drawing.Design;
-    using System.Windows.Forms;
+namespace AxCELL50Lib {
+    [
+    System.ComponentModel.DefaultEventAttribute("DropCellSelected"),
+    System.Windows.Forms.AxHost.ClsidAttribute("{01e85c96-0576-423c-aa35-4de078412088}"),
+    System.ComponentModel.DesignTimeVisibleAttribute(true)
+    ]
+    public partial class AxCell : System.Windows.Forms.AxHost {
+        private CELL50Lib._DCell2000 ocx;
+        
+        private AxCellEventMulticaster eventMulticaster;
 
-    public partial class AxCell : AxHost
-    {
-        public virtual int GetNextSelectedCell(ref int col,ref int row)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetNextSelectedCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetNextSelectedCell(ref col,ref row);
-        }
-
-        public virtual int GetFirstSelectedCell(ref int col,ref int row)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetFirstSelectedCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetFirstSelectedCell(ref col,ref row);
-        }
-
-        public virtual int GetCellTextOrientation(int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellTextOrientation", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellTextOrientation(col,row,sheet);
-        }
-
-        public virtual void SetCellTextOrientation(int col,int row,int sheet,int textdir)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellTextOrientation", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellTextOrientation(col,row,sheet,textdir);
-        }
-
-        public virtual void PrintGetRightTitle(ref int startcol,ref int endCol)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("PrintGetRightTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.PrintGetRightTitle(ref startcol,ref endCol);
-        }
-
-        public virtual void PrintGetLeftTitle(ref int startcol,ref int endCol)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("PrintGetLeftTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.PrintGetLeftTitle(ref startcol,ref endCol);
-        }
-
-        public virtual void PrintGetBottomTitle(ref int startrow,ref int endRow)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("PrintGetBottomTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.PrintGetBottomTitle(ref startrow,ref endRow);
-        }
-
-        public virtual void PrintGetTopTitle(ref int startrow,ref int endRow)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("PrintGetTopTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.PrintGetTopTitle(ref startrow,ref endRow);
-        }
-
-        public virtual int ReadFromBuffer(object data)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ReadFromBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ReadFromBuffer(data);
-        }
-
-        public virtual int SaveToBuffer(ref object data)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SaveToBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.SaveToBuffer(ref data);
-        }
-
-        public virtual int GetShowFormula()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetShowFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetShowFormula();
-        }
-
-        public virtual void SetShowFormula(int bShow)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetShowFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetShowFormula(bShow);
-        }
-
-        public virtual void SaveEdit()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SaveEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SaveEdit();
-        }
-
-        public virtual int GetCellActive(int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellActive", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellActive(col,row,sheet);
-        }
-
-        public virtual void SetCellActive(int col,int row,int sheet,int active)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellActive", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellActive(col,row,sheet,active);
-        }
-
-        public virtual int GetMergeRangePrintAttr(int sheetindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetMergeRangePrintAttr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetMergeRangePrintAttr(sheetindex);
-        }
-
-        public virtual void SetMergeRangePrintAttr(int sheetindex,int repeat)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetMergeRangePrintAttr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetMergeRangePrintAttr(sheetindex,repeat);
-        }
-
-        public virtual int GetCellBackColorExpr(int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellBackColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellBackColorExpr(col,row,sheet);
-        }
-
-        public virtual void SetCellBackColorExpr(int col,int row,int sheet,int colorexprindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellBackColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellBackColorExpr(col,row,sheet,colorexprindex);
-        }
-
-        public virtual int GetCellTextColorExpr(int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellTextColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellTextColorExpr(col,row,sheet);
-        }
-
-        public virtual void SetCellTextColorExpr(int col,int row,int sheet,int colorexprindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellTextColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellTextColorExpr(col,row,sheet,colorexprindex);
-        }
-
-        public virtual string GetColorExpr(int index)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetColorExpr(index);
-        }
-
-        public virtual void SetColorExpr(int index,string exprstr)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetColorExpr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetColorExpr(index,exprstr);
-        }
-
-        public virtual int SaveSheet(int sheetindex,string filename)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SaveSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.SaveSheet(sheetindex,filename);
-        }
-
-        public virtual int SetFormula(int col,int row,int sheet,string text)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.SetFormula(col,row,sheet,text);
-        }
-
-        public virtual void SetGridBackImageDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetGridBackImageDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetGridBackImageDlg();
-        }
-
-        public virtual void SetCellImageDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellImageDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellImageDlg();
-        }
-
-        public virtual string GetCellStringEx(string filename,int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellStringEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellStringEx(filename,col,row,sheet);
-        }
-
-        public virtual double GetCellDoubleEx(string filename,int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellDoubleEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellDoubleEx(filename,col,row,sheet);
-        }
-
-        public virtual int GetCellDataTypeEx(string filename,int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetCellDataTypeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetCellDataTypeEx(filename,col,row,sheet);
-        }
-
-        public virtual void DelUserFunction(string name)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("DelUserFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.DelUserFunction(name);
-        }
-
-        public virtual void SetModified(int flag)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetModified", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetModified(flag);
-        }
-
-        public virtual string GetFormula(int col,int row,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetFormula(col,row,sheet);
-        }
-
-        public virtual void SetBackImage(int imageindex,int option,int sheetindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetBackImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetBackImage(imageindex,option,sheetindex);
-        }
-
-        public virtual void FormatPainter()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FormatPainter", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FormatPainter();
-        }
-
-        public virtual void SetColUnhidden(int startcol,int endCol)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetColUnhidden", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetColUnhidden(startcol,endCol);
-        }
-
-        public virtual void SetColHidden(int startcol,int endCol)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetColHidden", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetColHidden(startcol,endCol);
-        }
-
-        public virtual void SetRowUnhidden(int startrow,int endRow)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetRowUnhidden", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetRowUnhidden(startrow,endRow);
-        }
-
-        public virtual void SetRowHidden(int startrow,int endRow)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetRowHidden", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetRowHidden(startrow,endRow);
-        }
-
-        public virtual void DeleteImage(int index)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("DeleteImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.DeleteImage(index);
-        }
-
-        public virtual double GetScreenScale(int sheetindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetScreenScale", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetScreenScale(sheetindex);
-        }
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        public virtual bool LabelToCell(string cellLabel,ref int col,ref int row)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("LabelToCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.LabelToCell(cellLabel,ref col,ref row);
-        }
-
-        public virtual string CellToLabel(int col,int row)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("CellToLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.CellToLabel(col,row);
-        }
-
-        public virtual int HyperlinkDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("HyperlinkDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.HyperlinkDlg();
-        }
-
-        public virtual void DrawLineDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("DrawLineDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.DrawLineDlg();
-        }
-
-        public virtual void FillBetweenSheet()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FillBetweenSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FillBetweenSheet();
-        }
-
-        public virtual int WzdChartDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("WzdChartDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.WzdChartDlg();
-        }
-
-        public virtual void WzdBarCodeDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("WzdBarCodeDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.WzdBarCodeDlg();
-        }
-
-        public virtual int WzdLabelDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("WzdLabelDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.WzdLabelDlg();
-        }
-
-        public virtual int WzdBigFontDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("WzdBigFontDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.WzdBigFontDlg();
-        }
-
-        public virtual int WzdGetDataFromDBDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("WzdGetDataFromDBDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.WzdGetDataFromDBDlg();
-        }
-
-        public virtual void FillSerialDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FillSerialDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FillSerialDlg();
-        }
-
-        public virtual void Sheet3DQueryDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Sheet3DQueryDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.Sheet3DQueryDlg();
-        }
-
-        public virtual int Range3DQueryDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Range3DQueryDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.Range3DQueryDlg();
-        }
+        private _DCell2000Events_KeyDownEventHandler keyDownEvent;
 
-        public virtual int Range3DEasySumDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Range3DEasySumDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.Range3DEasySumDlg();
-        }
+        private _DCell2000Events_FormulaEditEventHandler formulaEditEvent;
 
-        public virtual int Range3DViewDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Range3DViewDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.Range3DViewDlg();
-        }
+        private _DCell2000Events_DroptreeItemSelectedEventHandler droptreeItemSelectedEvent;
 
-        public virtual int Range3DSumDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Range3DSumDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.Range3DSumDlg();
-        }
+        private _DCell2000Events_CalcFuncExEventHandler calcFuncExEvent;
 
-        public virtual int RangeClassSumDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("RangeClassSumDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.RangeClassSumDlg();
-        }
+        private System.EventHandler simpleEvent;
 
-        public virtual int RangeQueryDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("RangeQueryDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.RangeQueryDlg();
-        }
+        private _DCell2000Events_OnBeforePrintOnePageEventHandler onBeforePrintOnePageEvent;
 
-        public virtual int RangeSortDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("RangeSortDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.RangeSortDlg();
-        }
+        private _DCell2000Events_ChartSeriesActivedEventHandler chartSeriesActivedEvent;
 
-        public virtual int RangeRotateDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("RangeRotateDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.RangeRotateDlg();
-        }
+        private _DCell2000Events_ChartItemActivedEventHandler chartItemActivedEvent;
 
-        public virtual int BlanceDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("BlanceDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.BlanceDlg();
-        }
+        private _DCell2000Events_CompageExpandedEventHandler compageExpandedEvent;
 
-        public virtual int SortValueSheetDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SortValueSheetDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.SortValueSheetDlg();
-        }
+        private _DCell2000Events_ChangeCellEventHandler changeCellEvent;
 
-        public virtual int SortStyleSheetDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SortStyleSheetDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.SortStyleSheetDlg();
-        }
+        private _DCell2000Events_AllowEditSheetLabelEventHandler allowEditSheetLabelEvent;
 
-        public virtual void FormulaListDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FormulaListDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FormulaListDlg();
-        }
+        private _DCell2000Events_AllowDropEventHandler allowDropEvent;
 
-        public virtual void SetCellFormulaColorDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellFormulaColorDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellFormulaColorDlg();
-        }
+        private _DCell2000Events_AllowMergeEventHandler allowMergeEvent;
 
-        public virtual void SetCellFormulaShowDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetCellFormulaShowDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetCellFormulaShowDlg();
-        }
+        private _DCell2000Events_ButtonCellClickedEventHandler buttonCellClickedEvent;
 
-        public virtual void FormulaFillSerial()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FormulaFillSerial", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FormulaFillSerial();
-        }
+        private _DCell2000Events_CalcFuncEventHandler calcFuncEvent;
 
-        public virtual int BatchInputFormulaDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("BatchInputFormulaDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.BatchInputFormulaDlg();
-        }
+        private _DCell2000Events_FuncGuideEventHandler funcGuideEvent;
 
-        public virtual void CellPropertyDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("CellPropertyDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.CellPropertyDlg();
-        }
+        private _DCell2000Events_QueryFuncGuideEventHandler queryFuncGuideEvent;
 
-        public virtual void Fill(int option)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Fill", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.Fill(option);
-        }
+        private _DCell2000Events_MenuCommandEventHandler menuCommandEvent;
 
-        public virtual void Clear(int option)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("Clear", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.Clear(option);
-        }
+        private _DCell2000Events_MenuStartEventHandler menuStartEvent;
 
-        public virtual bool GoTo(string cell,int sheet)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GoTo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GoTo(cell,sheet);
-        }
+        private _DCell2000Events_PrintFromPreviewEventHandler printFromPreviewEvent;
 
-        public virtual bool InsertString(int col,int row,string str)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("InsertString", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.InsertString(col,row,str);
-        }
+        private _DCell2000Events_SelChangedEventHandler selChangedEvent;
 
-        public virtual string InsertSpecialCharDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("InsertSpecialCharDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.InsertSpecialCharDlg();
-        }
+        private _DCell2000Events_RadioCellChangedEventHandler radioCellChangedEvent;
 
-        public virtual int ExportExcelDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ExportExcelDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ExportExcelDlg();
-        }
+        private _DCell2000Events_EndPrintDocEventHandler endPrintDocEvent;
 
-        public virtual int ExportTextFile(string splitstr,string filename,int valuestyle)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ExportTextFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ExportTextFile(splitstr,filename,valuestyle);
-        }
+        private _DCell2000Events_StartPrintDocEventHandler startPrintDocEvent;
 
-        public virtual int ExportHtmlFile(string filename)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ExportHtmlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ExportHtmlFile(filename);
-        }
+        private _DCell2000Events_SpinCellScrolledEventHandler spinCellScrolledEvent;
 
-        public virtual int ExportTextDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ExportTextDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ExportTextDlg();
-        }
+        private _DCell2000Events_InputFormulaEventHandler inputFormulaEvent;
 
-        public virtual int BacthExcelDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("BacthExcelDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.BacthExcelDlg();
-        }
+        private _DCell2000Events_SheetChangedEventHandler sheetChangedEvent;
 
-        public virtual int ImportExcelDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ImportExcelDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ImportExcelDlg();
-        }
+        private _DCell2000Events_AllowSizeRowEventHandler allowSizeRowEvent;
 
-        public virtual int ImportTextFile(int type,string splitstr,string filename,int maxcols)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ImportTextFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ImportTextFile(type,splitstr,filename,maxcols);
-        }
+        private _DCell2000Events_EditFinishEventHandler editFinishEvent;
 
-        public virtual int ImportTextDlg()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ImportTextDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.ImportTextDlg();
-        }
+        private _DCell2000Events_MouseMovingEventHandler mouseMovingEvent;
 
-        public virtual void ResetContent()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ResetContent", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.ResetContent();
-        }
+        private _DCell2000Events_MouseDClickEventHandler mouseDClickEvent;
 
-        public virtual void SetScreenScale(int sheetindex,double scale)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetScreenScale", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetScreenScale(sheetindex,scale);
-        }
+        private _DCell2000Events_MouseRClickEventHandler mouseRClickEvent;
 
-        public virtual int IsSheetProtect(int index)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("IsSheetProtect", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.IsSheetProtect(index);
-        }
+        private _DCell2000Events_MouseLClickEventHandler mouseLClickEvent;
 
-        public virtual int UnProtectSheet(int index,string pwd)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("UnProtectSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.UnProtectSheet(index,pwd);
-        }
+        private _DCell2000Events_TopRowChangeEventHandler topRowChangeEvent;
 
-        public virtual void ProtectSheet(int index,string pwd)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("ProtectSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.ProtectSheet(index,pwd);
-        }
+        private _DCell2000Events_LeftColChangeEventHandler leftColChangeEvent;
 
-        public virtual void FormulaWizard(int col,int row)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("FormulaWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.FormulaWizard(col,row);
-        }
+        private _DCell2000Events_AllowChartGuideEventHandler allowChartGuideEvent;
 
-        public virtual void SetSheetIndex(int oldindex,int newindex)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("SetSheetIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.SetSheetIndex(oldindex,newindex);
-        }
+        private _DCell2000Events_AllowDelCellEventHandler allowDelCellEvent;
 
-        public virtual void CopySheet(int dest,int src)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("CopySheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.CopySheet(dest,src);
-        }
+        private _DCell2000Events_AllowEditCellEventHandler allowEditCellEvent;
 
-        public virtual int AppendSheetFromFile(string filename,int start,int count)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("AppendSheetFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.AppendSheetFromFile(filename,start,count);
-        }
+        private _DCell2000Events_AllowInputFormulaEventHandler allowInputFormulaEvent;
 
-        public virtual void closefile()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("closefile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.closefile();
-        }
+        private _DCell2000Events_AllowSizeColEventHandler allowSizeColEvent;
 
-        public virtual string GetFileName()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("GetFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return ocx.GetFileName();
-        }
+        private _DCell2000Events_AllowMoveEventHandler allowMoveEvent;
 
-        public virtual void CtlInvalidate()
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("CtlInvalidate", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.Invalidate();
-        }
+        private _DCell2000Events_CheckCellChangedEventHandler checkCellChangedEvent;
 
-        public virtual void S(int col,int row,int sheet,string strValue)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("S", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.S(col,row,sheet,strValue);
-        }
+        private _DCell2000Events_DropCellSelectedEventHandler dropCellSelectedEvent;
 
-        public virtual void D(int col,int row,int sheet,double dblValue)
-        {
-            if ((ocx == null))
-            {
-                throw new AxHost.InvalidActiveXStateException("D", AxHost.ActiveXInvokeKind.MethodInvoke);
+        public AxCell() : 
+                base("01e85c96-0576-423c-aa35-4de078412088") {
+            this.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(1)
+        ]
+        public virtual int Border {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Border", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Border;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Border", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Border = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(2)
+        ]
+        public virtual bool AllowDragdrop {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragdrop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDragdrop;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragdrop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDragdrop = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(3)
+        ]
+        public virtual bool WorkbookReadonly {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WorkbookReadonly", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.WorkbookReadonly;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WorkbookReadonly", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.WorkbookReadonly = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(4)
+        ]
+        public virtual int Mergecell {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mergecell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Mergecell;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mergecell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Mergecell = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(5)
+        ]
+        public virtual bool ShowCellTip {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCellTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowCellTip;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCellTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowCellTip = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(6)
+        ]
+        public virtual int NumCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NumCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.NumCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NumCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.NumCellColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(7)
+        ]
+        public virtual int StrCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StrCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.StrCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StrCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.StrCellColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(8)
+        ]
+        public virtual int FormulaCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FormulaCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FormulaCellColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(9)
+        ]
+        public virtual int RdonlyCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RdonlyCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.RdonlyCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RdonlyCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.RdonlyCellColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(10)
+        ]
+        public virtual int WndBkColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WndBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.WndBkColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WndBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.WndBkColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(11)
+        ]
+        public virtual int SelectedCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectedCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelectedCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectedCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelectedCellColor = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(12)
+        ]
+        public virtual bool CalcManaually {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcManaually", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CalcManaually;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcManaually", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CalcManaually = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(13)
+        ]
+        public virtual bool ProtectFormula {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ProtectFormula;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ProtectFormula = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(14)
+        ]
+        public virtual int CurCellMoveDir {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurCellMoveDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CurCellMoveDir;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurCellMoveDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CurCellMoveDir = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(15)
+        ]
+        public virtual int ExtendPaste {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtendPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ExtendPaste;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtendPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ExtendPaste = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(16)
+        ]
+        public virtual bool AllowSizeColInGrid {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeColInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowSizeColInGrid;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeColInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowSizeColInGrid = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(17)
+        ]
+        public virtual bool AllowSizeRowInGrid {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeRowInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowSizeRowInGrid;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeRowInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowSizeRowInGrid = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(18)
+        ]
+        public virtual bool AllowCut {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCut", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowCut;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCut", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowCut = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(19)
+        ]
+        public virtual bool AllowCopy {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCopy", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowCopy;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCopy", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowCopy = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(20)
+        ]
+        public virtual bool AllowPaste {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowPaste;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowPaste = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(21)
+        ]
+        public virtual bool InputFormulaInCell {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputFormulaInCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.InputFormulaInCell;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputFormulaInCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.InputFormulaInCell = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(22)
+        ]
+        public virtual bool HideFormulaErrorInfo {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideFormulaErrorInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.HideFormulaErrorInfo;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideFormulaErrorInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.HideFormulaErrorInfo = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(23)
+        ]
+        public virtual bool EnablePNMacro {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePNMacro", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EnablePNMacro;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePNMacro", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.EnablePNMacro = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(24)
+        ]
+        public virtual int ShowVarInFormulaBar {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVarInFormulaBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowVarInFormulaBar;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVarInFormulaBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowVarInFormulaBar = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(25)
+        ]
+        public virtual int P25 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P25", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P25;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P25", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P25 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(26)
+        ]
+        public virtual int P26 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P26", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P26;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P26", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P26 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(27)
+        ]
+        public virtual int P27 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P27", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P27;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P27", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P27 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(28)
+        ]
+        public virtual int P28 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P28", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P28;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P28", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P28 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(29)
+        ]
+        public virtual int P29 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P29", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P29;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P29", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P29 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(30)
+        ]
+        public virtual int P30 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P30", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P30;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P30", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P30 = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(31)
+        ]
+        public virtual bool AllowExtend {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowExtend", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowExtend;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowExtend", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowExtend = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(32)
+        ]
+        public virtual int VScrollWidth {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VScrollWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VScrollWidth;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VScrollWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VScrollWidth = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(33)
+        ]
+        public virtual int HScrollHeight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HScrollHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.HScrollHeight;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HScrollHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.HScrollHeight = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(34)
+        ]
+        public virtual bool AllowDragChart {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDragChart;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDragChart = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(35)
+        ]
+        public virtual bool AllowDbClickTopLabel {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDbClickTopLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDbClickTopLabel;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDbClickTopLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDbClickTopLabel = value;
+            }
+        }
+
+        [
+        System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden),
+        System.Runtime.InteropServices.DispId(36)
+        ]
+        public virtual bool AllowDbClickSideLabel {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDbClickSideLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDbClickSideLabel;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDbClickSideLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDbClickSideLabel = value;
+            }
+        }
+
+        public event _DCell2000Events_KeyDownEventHandler KeyDownEvent {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.keyDownEvent = ((_DCell2000Events_KeyDownEventHandler)(System.Delegate.Combine(this.keyDownEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.keyDownEvent = ((_DCell2000Events_KeyDownEventHandler)(System.Delegate.Remove(this.keyDownEvent, value)));
             }
-            ocx.D(col,row,sheet,dblValue);
         }
     }
 }
