@@ -300,7 +300,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         try
         {
             eventMulticaster = new AxCellEventMulticaster(this);
-            cookie = new AxHost.ConnectionPointCookie((object)ocx,(object)eventMulticaster, typeof(CELL50Lib._DCell2000Events));
+            cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(CELL50Lib._DCell2000Events));
         }
         catch (System.Exception)
         {

@@ -19,7 +19,7 @@ namespace AxCELL50Lib {
 
         private _DCell2000Events_CalcFuncExEventHandler calcFuncExEvent;
 
-        private System.EventHandler simpleEvent;
+        private System.EventHandler onAfterPrintOnePageEvent;
 
         private _DCell2000Events_OnBeforePrintOnePageEventHandler onBeforePrintOnePageEvent;
 
