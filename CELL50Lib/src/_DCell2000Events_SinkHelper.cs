@@ -151,41 +151,41 @@ namespace CELL50Lib
 
 		#region _DCell2000Events 成员
 
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short KeyCode, short Shift)
 		{
 			if (m_KeyDownDelegate != null)
 			{
-				m_KeyDownDelegate(ref a, b);
+				m_KeyDownDelegate(ref KeyCode, Shift);
 				return;
 			}
 			
 		}
 
-		public void FormulaEdit(int a, int b, string c)
+		public void FormulaEdit(int col, int row, string formula)
 		{
 			if (m_FormulaEditDelegate != null)
 			{
-				m_FormulaEditDelegate(a, b, c);
+				m_FormulaEditDelegate(col, row, formula);
 				return;
 			}
 			
 		}
 
-		public void DroptreeItemSelected(int a, int b, int c, string d, ref bool e)
+		public void DroptreeItemSelected(int col, int row, int sheet, string szItemData, ref bool bAccepted)
 		{
 			if (m_DroptreeItemSelectedDelegate != null)
 			{
-				m_DroptreeItemSelectedDelegate(a, b, c, d, ref e);
+				m_DroptreeItemSelectedDelegate(col, row, sheet, szItemData, ref bAccepted);
 				return;
 			}
 			
 		}
 
-		public void CalcFuncEx(int a, int b, int c, string d, int e, int f)
+		public void CalcFuncEx(int col, int row, int sheet, string name, int rettype, int paramnum)
 		{
 			if (m_CalcFuncExDelegate != null)
 			{
-				m_CalcFuncExDelegate(a, b, c, d, e, f);
+				m_CalcFuncExDelegate(col, row, sheet, name, rettype, paramnum);
 				return;
 			}
 			
@@ -201,381 +201,381 @@ namespace CELL50Lib
 			
 		}
 
-		public void OnBeforePrintOnePage(int a, int b)
+		public void OnBeforePrintOnePage(int PageNo, int TotalPages)
 		{
 			if (m_OnBeforePrintOnePageDelegate != null)
 			{
-				m_OnBeforePrintOnePageDelegate(a, b);
+				m_OnBeforePrintOnePageDelegate(PageNo, TotalPages);
 				return;
 			}
 			
 		}
 
-		public void ChartSeriesActived(int a, int b, int c, int d, int e)
+		public void ChartSeriesActived(int col1, int row1, int col2, int row2, int sheet)
 		{
 			if (m_ChartSeriesActivedDelegate != null)
 			{
-				m_ChartSeriesActivedDelegate(a, b, c, d, e);
+				m_ChartSeriesActivedDelegate(col1, row1, col2, row2, sheet);
 				return;
 			}
 			
 		}
 
-		public void ChartItemActived(int a, int b, int c)
+		public void ChartItemActived(int col, int row, int sheet)
 		{
 			if (m_ChartItemActivedDelegate != null)
 			{
-				m_ChartItemActivedDelegate(a, b, c);
+				m_ChartItemActivedDelegate(col, row, sheet);
 				return;
 			}
 			
 		}
 
-		public void CompageExpanded(int a, int b, int c, int d)
+		public void CompageExpanded(int type, int start, int end, int expand)
 		{
 			if (m_CompageExpandedDelegate != null)
 			{
-				m_CompageExpandedDelegate(a, b, c, d);
+				m_CompageExpandedDelegate(type, start, end, expand);
 				return;
 			}
 			
 		}
 
-		public void ChangeCell(int a, int b, string c)
+		public void ChangeCell(int col, int row, string text)
 		{
 			if (m_ChangeCellDelegate != null)
 			{
-				m_ChangeCellDelegate(a, b, c);
+				m_ChangeCellDelegate(col, row, text);
 				return;
 			}
 			
 		}
 
-		public void AllowEditSheetLabel(int a, ref int b)
+		public void AllowEditSheetLabel(int sheet, ref int approve)
 		{
 			if (m_AllowEditSheetLabelDelegate != null)
 			{
-				m_AllowEditSheetLabelDelegate(a, ref b);
+				m_AllowEditSheetLabelDelegate(sheet, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowDrop(int a, int b, int c, int d, int e, int f, ref int g)
+		public void AllowDrop(int col1, int row1, int col2, int row2, int dropcol, int droprow, ref int g)
 		{
 			if (m_AllowDropDelegate != null)
 			{
-				m_AllowDropDelegate(a, b, c, d, e, f, ref g);
+				m_AllowDropDelegate(col1, row1, col2, row2, dropcol, droprow, ref g);
 				return;
 			}
 			
 		}
 
-		public void AllowMerge(int a, int b, int c, int d, ref int e)
+		public void AllowMerge(int c1, int r1, int c2, int r2, ref int approve)
 		{
 			if (m_AllowMergeDelegate != null)
 			{
-				m_AllowMergeDelegate(a, b, c, d, ref e);
+				m_AllowMergeDelegate(c1, r1, c2, r2, ref approve);
 				return;
 			}
 			
 		}
 
-		public void ButtonCellClicked(int a, int b, int c)
+		public void ButtonCellClicked(int col, int row, int sheetindex)
 		{
 			if (m_ButtonCellClickedDelegate != null)
 			{
-				m_ButtonCellClickedDelegate(a, b, c);
+				m_ButtonCellClickedDelegate(col, row, sheetindex);
 				return;
 			}
 			
 		}
 
-		public void CalcFunc(string a, int b, int c)
+		public void CalcFunc(string name, int rettype, int paranum)
 		{
 			if (m_CalcFuncDelegate != null)
 			{
-				m_CalcFuncDelegate(a, b, c);
+				m_CalcFuncDelegate(name, rettype, paranum);
 				return;
 			}
 			
 		}
 
-		public void FuncGuide(int a, string b)
+		public void FuncGuide(int parentwnd, string name)
 		{
 			if (m_FuncGuideDelegate != null)
 			{
-				m_FuncGuideDelegate(a, b);
+				m_FuncGuideDelegate(parentwnd, name);
 				return;
 			}
 			
 		}
 
-		public void QueryFuncGuide(string a, ref int b)
+		public void QueryFuncGuide(string name, ref int hasguide)
 		{
 			if (m_QueryFuncGuideDelegate != null)
 			{
-				m_QueryFuncGuideDelegate(a, ref b);
+				m_QueryFuncGuideDelegate(name, ref hasguide);
 				return;
 			}
 			
 		}
 
-		public void MenuCommand(int a, int b, int c)
+		public void MenuCommand(int col, int row, int itemid)
 		{
 			if (m_MenuCommandDelegate != null)
 			{
-				m_MenuCommandDelegate(a, b, c);
+				m_MenuCommandDelegate(col, row, itemid);
 				return;
 			}
 			
 		}
 
-		public void MenuStart(int a, int b, int c)
+		public void MenuStart(int col, int row, int Section)
 		{
 			if (m_MenuStartDelegate != null)
 			{
-				m_MenuStartDelegate(a, b, c);
+				m_MenuStartDelegate(col, row, Section);
 				return;
 			}
 			
 		}
 
-		public void PrintFromPreview(ref int a)
+		public void PrintFromPreview(ref int processed)
 		{
 			if (m_PrintFromPreviewDelegate != null)
 			{
-				m_PrintFromPreviewDelegate(ref a);
+				m_PrintFromPreviewDelegate(ref processed);
 				return;
 			}
 			
 		}
 
-		public void SelChanged(int a, int b, int c, int d)
+		public void SelChanged(int oldcol, int oldrow, int newcol, int newrow)
 		{
 			if (m_SelChangedDelegate != null)
 			{
-				m_SelChangedDelegate(a, b, c, d);
+				m_SelChangedDelegate(oldcol, oldrow, newcol, newrow);
 				return;
 			}
 			
 		}
 
-		public void RadioCellChanged(int a, int b)
+		public void RadioCellChanged(int col, int row)
 		{
 			if (m_RadioCellChangedDelegate != null)
 			{
-				m_RadioCellChangedDelegate(a, b);
+				m_RadioCellChangedDelegate(col, row);
 				return;
 			}
 			
 		}
 
-		public void EndPrintDoc(int a)
+		public void EndPrintDoc(int dc)
 		{
 			if (m_EndPrintDocDelegate != null)
 			{
-				m_EndPrintDocDelegate(a);
+				m_EndPrintDocDelegate(dc);
 				return;
 			}
 			
 		}
 
-		public void StartPrintDoc(int a)
+		public void StartPrintDoc(int dc)
 		{
 			if (m_StartPrintDocDelegate != null)
 			{
-				m_StartPrintDocDelegate(a);
+				m_StartPrintDocDelegate(dc);
 				return;
 			}
 			
 		}
 
-		public void SpinCellScrolled(int a, int b)
+		public void SpinCellScrolled(int col, int row)
 		{
 			if (m_SpinCellScrolledDelegate != null)
 			{
-				m_SpinCellScrolledDelegate(a, b);
+				m_SpinCellScrolledDelegate(col, row);
 				return;
 			}
 			
 		}
 
-		public void InputFormula(int a, int b, ref int c)
+		public void InputFormula(int col, int row, ref int processed)
 		{
 			if (m_InputFormulaDelegate != null)
 			{
-				m_InputFormulaDelegate(a, b, ref c);
+				m_InputFormulaDelegate(col, row, ref processed);
 				return;
 			}
 			
 		}
 
-		public void SheetChanged(int a, int b)
+		public void SheetChanged(int oldsheet, int newsheet)
 		{
 			if (m_SheetChangedDelegate != null)
 			{
-				m_SheetChangedDelegate(a, b);
+				m_SheetChangedDelegate(oldsheet, newsheet);
 				return;
 			}
 			
 		}
 
-		public void AllowSizeRow(int a, int b, ref int c)
+		public void AllowSizeRow(int col, int row, ref int approve)
 		{
 			if (m_AllowSizeRowDelegate != null)
 			{
-				m_AllowSizeRowDelegate(a, b, ref c);
+				m_AllowSizeRowDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void EditFinish(ref string a, ref int b)
+		public void EditFinish(ref string text, ref int approve)
 		{
 			if (m_EditFinishDelegate != null)
 			{
-				m_EditFinishDelegate(ref a, ref b);
+				m_EditFinishDelegate(ref text, ref approve);
 				return;
 			}
 			
 		}
 
-		public void MouseMoving(int a, int b, int c, int d, int e)
+		public void MouseMoving(int nFlags, int col, int row, int x, int y)
 		{
 			if (m_MouseMovingDelegate != null)
 			{
-				m_MouseMovingDelegate(a, b, c, d, e);
+				m_MouseMovingDelegate(nFlags, col, row, x, y);
 				return;
 			}
 			
 		}
 
-		public void MouseDClick(int a, int b)
+		public void MouseDClick(int col, int row)
 		{
 			if (m_MouseDClickDelegate != null)
 			{
-				m_MouseDClickDelegate(a, b);
+				m_MouseDClickDelegate(col, row);
 				return;
 			}
 			
 		}
 
-		public void MouseRClick(int a, int b, int c)
+		public void MouseRClick(int col, int row, int updn)
 		{
 			if (m_MouseRClickDelegate != null)
 			{
-				m_MouseRClickDelegate(a, b, c);
+				m_MouseRClickDelegate(col, row, updn);
 				return;
 			}
 			
 		}
 
-		public void MouseLClick(int a, int b, int c)
+		public void MouseLClick(int col, int row, int updn)
 		{
 			if (m_MouseLClickDelegate != null)
 			{
-				m_MouseLClickDelegate(a, b, c);
+				m_MouseLClickDelegate(col, row, updn);
 				return;
 			}
 			
 		}
 
-		public void TopRowChange(int a, int b)
+		public void TopRowChange(int oldrow, int newrow)
 		{
 			if (m_TopRowChangeDelegate != null)
 			{
-				m_TopRowChangeDelegate(a, b);
+				m_TopRowChangeDelegate(oldrow, newrow);
 				return;
 			}
 			
 		}
 
-		public void LeftColChange(int a, int b)
+		public void LeftColChange(int oldcol, int newcol)
 		{
 			if (m_LeftColChangeDelegate != null)
 			{
-				m_LeftColChangeDelegate(a, b);
+				m_LeftColChangeDelegate(oldcol, newcol);
 				return;
 			}
 			
 		}
 
-		public void AllowChartGuide(int a, int b, ref int c)
+		public void AllowChartGuide(int col, int row, ref int approve)
 		{
 			if (m_AllowChartGuideDelegate != null)
 			{
-				m_AllowChartGuideDelegate(a, b, ref c);
+				m_AllowChartGuideDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowDelCell(int a, int b, ref int c)
+		public void AllowDelCell(int col, int row, ref int approve)
 		{
 			if (m_AllowDelCellDelegate != null)
 			{
-				m_AllowDelCellDelegate(a, b, ref c);
+				m_AllowDelCellDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowEditCell(int a, int b, ref int c)
+		public void AllowEditCell(int col, int row, ref int approve)
 		{
 			if (m_AllowEditCellDelegate != null)
 			{
-				m_AllowEditCellDelegate(a, b, ref c);
+				m_AllowEditCellDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowInputFormula(int a, int b, ref int c)
+		public void AllowInputFormula(int col, int row, ref int approve)
 		{
 			if (m_AllowInputFormulaDelegate != null)
 			{
-				m_AllowInputFormulaDelegate(a, b, ref c);
+				m_AllowInputFormulaDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowSizeCol(int a, int b, ref int c)
+		public void AllowSizeCol(int col, int row, ref int approve)
 		{
 			if (m_AllowSizeColDelegate != null)
 			{
-				m_AllowSizeColDelegate(a, b, ref c);
+				m_AllowSizeColDelegate(col, row, ref approve);
 				return;
 			}
 			
 		}
 
-		public void AllowMove(int a, int b, int c, int d, ref int e)
+		public void AllowMove(int oldcol, int oldrow, int newcol, int newrow, ref int approve)
 		{
 			if (m_AllowMoveDelegate != null)
 			{
-				m_AllowMoveDelegate(a, b, c, d, ref e);
+				m_AllowMoveDelegate(oldcol, oldrow, newcol, newrow, ref approve);
 				return;
 			}
 			
 		}
 
-		public void CheckCellChanged(int a, int b)
+		public void CheckCellChanged(int col, int row)
 		{
 			if (m_CheckCellChangedDelegate != null)
 			{
-				m_CheckCellChangedDelegate(a, b);
+				m_CheckCellChangedDelegate(col, row);
 				return;
 			}
 			
 		}
 
-		public void DropCellSelected(int a, int b)
+		public void DropCellSelected(int col, int row)
 		{
 			if (m_DropCellSelectedDelegate != null)
 			{
-				m_DropCellSelectedDelegate(a, b);
+				m_DropCellSelectedDelegate(col, row);
 				return;
 			}
 			
